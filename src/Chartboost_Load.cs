@@ -1,0 +1,22 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Boo.Lang;
+using UnityEngine;
+
+[Serializable]
+public class ChartBoost_Load : MonoBehaviour
+{
+	public virtual IEnumerator Start()
+	{
+		// Unity runs Start as a coroutine; the one-second wait delays the preload until after the
+		// scene starts.
+		yield return new WaitForSeconds(1);
+		ChartboostAd.Instance().LoadInterstitialAd(true);
+		yield break;
+	}
+
+	public virtual void Main()
+	{
+	}
+}
