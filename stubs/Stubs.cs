@@ -1,8 +1,4 @@
-// Stand-ins for Unity, the Boo runtime and the Chartboost ad plugin, which can't be had here.
-namespace Boo.Lang
-{
-}
-
+// Stand-ins for Unity and the Chartboost ad plugin, which can't be had here.
 namespace UnityEngine
 {
 	public class MonoBehaviour
