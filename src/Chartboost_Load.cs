@@ -12,7 +12,6 @@ public class ChartBoost_Load : MonoBehaviour
 		// scene starts.
 		yield return new WaitForSeconds(1);
 		ChartboostAd.Instance().LoadInterstitialAd(true);
-		yield break;
 	}
 
 	public virtual void Main()

@@ -14,7 +14,6 @@ public class ChartBoost_Show : MonoBehaviour
 		ChartboostAd.Instance().ShowInterstitialAd(null);
 		yield return new WaitForSeconds(1);
 		ChartboostAd.Instance().LoadInterstitialAd(true);
-		yield break;
 	}
 
 	public virtual void Main()
